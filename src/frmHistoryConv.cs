@@ -88,7 +88,7 @@ namespace cspJinryoYsDataConv
 
         private void JinryoDataSelect()
         {
-            string BuildingCd = Strings.Left(cmbSaup.Text, 2);
+            string BuildingCd = Strings.Trim(Strings.Left(cmbSaup.Text, 2));
             // Only units 1 to 4 are accepted. The first two characters of the combo text must read
             // as a number in that range, otherwise nothing is listed.
             if (Conversion.Val(BuildingCd) < 1 | Conversion.Val(BuildingCd) > 4) return;
@@ -216,7 +216,7 @@ namespace cspJinryoYsDataConv
 
         private void Conv()
         {
-            string BuildingCd = Strings.Left(cmbSaup.Text, 2);
+            string BuildingCd = Strings.Trim(Strings.Left(cmbSaup.Text, 2));
             if (Conversion.Val(BuildingCd) < 1 | Conversion.Val(BuildingCd) > 4) return;
 
             string JinryoDir = Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Hanbang, cspModCommon.modCommon.WSREC.MisDir, cspModCommon.modCommon.WSREC.JinryoDir), BuildingCd));
