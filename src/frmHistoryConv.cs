@@ -41,6 +41,8 @@ namespace cspJinryoYsDataConv
         }
 
         bool Hanbang;
+        // The database of the unit last listed. Conv writes there, whatever the combo shows by then.
+        string ListedJinryoDir;
 
         public frmHistoryConv()
         {
@@ -48,6 +50,7 @@ namespace cspJinryoYsDataConv
             Load += frmHistoryConv_Load;
 
             Hanbang = false;
+            ListedJinryoDir = "";
             InitializeComponent();
 
             spr.Sheets[0].RowCount = 0;
@@ -106,6 +109,7 @@ namespace cspJinryoYsDataConv
 
 
             string JinryoDir = Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Hanbang, cspModCommon.modCommon.WSREC.MisDir, cspModCommon.modCommon.WSREC.JinryoDir), BuildingCd));
+            ListedJinryoDir = JinryoDir;
             string TableSQL = "";
 
             spr.Sheets[0].RowCount = 0;
@@ -219,7 +223,7 @@ namespace cspJinryoYsDataConv
             string BuildingCd = Strings.Trim(Strings.Left(cmbSaup.Text, 2));
             if (Conversion.Val(BuildingCd) < 1 | Conversion.Val(BuildingCd) > 4) return;
 
-            string JinryoDir = Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Hanbang, cspModCommon.modCommon.WSREC.MisDir, cspModCommon.modCommon.WSREC.JinryoDir), BuildingCd));
+            string JinryoDir = ListedJinryoDir;
 
             string SQL = "";
 

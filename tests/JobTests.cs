@@ -131,12 +131,14 @@ public class ConvertTests : ProgramTest
     static string Converted(string table) =>
         Query("SELECT jy_hcode, jy_mcode, jy_jumsu, jy_danga, jy_kumak FROM " + table + " ORDER BY jy_auto");
 
-    // Lists February 2025 of the unit, ticks every row but those given, and converts.
+    // Lists February 2025 of the unit, ticks every row but those given, puts the combo back on the
+    // first unit, and converts: the unit listed is the one converted.
     static void ListAndConvert(frmHistoryConv form, int unitIndex, params int[] unticked)
     {
         List(form, unitIndex, new DateTime(2025, 2, 1), new DateTime(2025, 2, 28));
         ClickGrid(form.spr, 5, 5);
         foreach (int row in unticked) ClickGrid(form.spr, 5, 25 + 20 * row);
+        form.cmbSaup.SelectedIndex = 0;
         Assert.Equal("변환이 완료되었습니다.", ClickClosingMessage(form.btnConv));
         Assert.Equal("100%", form.Bar.Text);
     }
