@@ -30,7 +30,7 @@ namespace cspJinryoYsDataConv
             public string Yongbup;
         }
 
-        struct ysjkReocrd
+        struct ysjkRecord
         {
             public string HmCode;
             public double Danga;
@@ -244,7 +244,7 @@ namespace cspJinryoYsDataConv
 
                     if (JyRec.Auto > 0)
                     {
-                        ysjkReocrd YsJk = YsRead(JyRec.ysCode, JyRec.Ymd, JyRec.Yuhyung, JyRec.Gu, JyRec.ilto, (int)Math.Round(JyRec.Chongto), JyRec.Yongbup);
+                        ysjkRecord YsJk = YsRead(JyRec.ysCode, JyRec.Ymd, JyRec.Yuhyung, JyRec.Gu, JyRec.ilto, (int)Math.Round(JyRec.Chongto), JyRec.Yongbup);
                         // The row is written only when both the H code and the M code came back
                         // non-blank. A drug missing from the master, or an hmcode shorter than
                         // three characters, leaves the row untouched.
@@ -287,11 +287,11 @@ namespace cspJinryoYsDataConv
 
         }
 
-        private ysjkReocrd YsRead(string ysCode, string Ymd, string Yuhyung, string Gu, double ilto, int Chongto, string Yongbup)
+        private ysjkRecord YsRead(string ysCode, string Ymd, string Yuhyung, string Gu, double ilto, int Chongto, string Yongbup)
         {
             DataTable dt;
             string SQL;
-            ysjkReocrd ysjk = new ysjkReocrd();
+            ysjkRecord ysjk = new ysjkRecord();
 
             // The table pair depends on Hanbang, which is set only by JinryoDataSelect. Converting
             // before any listing uses the default value false.
