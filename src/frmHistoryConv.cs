@@ -67,7 +67,7 @@ namespace cspJinryoYsDataConv
         void frmHistoryConv_Load(object sender, EventArgs e)
         {
             // The application ends if the database connection cannot be loaded.
-            if (modCommon.DbConLoad(true) == false) { Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp(); return; }
+            if (modCommon.DbConLoad(true) == false) { ProjectData.EndApp(); return; }
 
             string SQL = " SELECT DISTINCT doctor_saup FROM doctor ";
             SQL += " ORDER BY doctor_saup ASC ";
@@ -101,14 +101,14 @@ namespace cspJinryoYsDataConv
             SDate = Xdate;
             DateTime EDate = Conversions.ToDate(dtiEymd.Value.ToShortDateString());
 
-            if (DateTime.Compare(Xdate, EDate) > 0) { cspModCommon.modCommon.Msg("검색시간을 확인해주세요.", MessageBoxButtons.OK, 1); return; }
+            if (DateTime.Compare(Xdate, EDate) > 0) { modCommon.Msg("검색시간을 확인해주세요.", MessageBoxButtons.OK, 1); return; }
 
             // kSetup11 = "Y" for the unit switches listing and conversion to the MisDir database
             // and the Hanbang tables.
-            Hanbang = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.UCase(cspModCommon.modCommon.WKSREC[(int)Math.Round(Conversion.Val(BuildingCd))].kSetup11), "Y", false) == 0, true, false));
+            Hanbang = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.UCase(modCommon.WKSREC[(int)Math.Round(Conversion.Val(BuildingCd))].kSetup11), "Y", false) == 0, true, false));
 
 
-            string JinryoDir = Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Hanbang, cspModCommon.modCommon.WSREC.MisDir, cspModCommon.modCommon.WSREC.JinryoDir), BuildingCd));
+            string JinryoDir = Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Hanbang, modCommon.WSREC.MisDir, modCommon.WSREC.JinryoDir), BuildingCd));
             ListedJinryoDir = JinryoDir;
             string TableSQL = "";
 
@@ -146,7 +146,7 @@ namespace cspJinryoYsDataConv
                 tableJin = "jy" + Strings.Format(SDate, "yyyyMM");
                 string EntryTime = "";
                 bool TransAccount = false;
-                if (modCommon.TableExist(ref cspModCommon.modCommon.myCon, ref EntryTime, ref JinryoDir, ref tableJin, ref TransAccount))
+                if (modCommon.TableExist(ref myCon, ref EntryTime, ref JinryoDir, ref tableJin, ref TransAccount))
                 {
                     if (Operators.CompareString(TableSQL, "", false) != 0) TableSQL += "\r\n UNION ALL ";
                     TableSQL = TableSQL + "\r\n SELECT jy_auto, jy_ymd, jy_chart, jy_yuhyung, jy_weibgu, jy_jinchal, jy_yscode, jy_gu, jy_ilto, jy_chongto, jy_yongbup FROM " + tableJin;
@@ -163,7 +163,7 @@ namespace cspJinryoYsDataConv
 
 
             // 실제 조회 부문
-            DataTable dt = cspModCommon.modCommon.My_SELECT(myCon, TableSQL, JinryoDir);
+            DataTable dt = modCommon.My_SELECT(myCon, TableSQL, JinryoDir);
 
             if (dt.Rows.Count > 0)
             {
@@ -193,7 +193,7 @@ namespace cspJinryoYsDataConv
                     sp.Cells[j, 0].Tag = JyRec;
                     sp.Cells[j, sp.Columns["일자"].Index].Value = Strings.Format(Conversion.Val(JyRec.Ymd), "0000-00-00");
                     sp.Cells[j, sp.Columns["차트번호"].Index].Value = JyRec.Chart;
-                    sp.Cells[j, sp.Columns["유형"].Index].Value = cspModCommon.modCommon.CodeMyungSeek("유형", JyRec.Yuhyung);
+                    sp.Cells[j, sp.Columns["유형"].Index].Value = modCommon.CodeMyungSeek("유형", JyRec.Yuhyung);
                     sp.Cells[j, sp.Columns["진료실"].Index].Value = JyRec.Jinchal;
                     sp.Cells[j, sp.Columns["외/입"].Index].Value = RuntimeHelpers.GetObjectValue(Interaction.IIf(Operators.CompareString(JyRec.Weibgu, "1", false) == 0, "입원", "외래"));
                     sp.Cells[j, sp.Columns["약수가코드"].Index].Value = JyRec.ysCode;
@@ -266,7 +266,7 @@ namespace cspJinryoYsDataConv
                             // that way between listing and conversion is not overwritten.
                             SQL += " AND jy_dc <> '1' ";
 
-                            cspModCommon.modCommon.My_EXECUTE(myCon, SQL, JinryoDir);
+                            modCommon.My_EXECUTE(myCon, SQL, JinryoDir);
                         }
                     }
                 }
@@ -304,7 +304,7 @@ namespace cspJinryoYsDataConv
             SQL += " ORDER BY jk_ymd DESC ";
 
 
-            dt = modCommon.My_SELECT(myCon, SQL, cspModCommon.modCommon.WSREC.DBDir);
+            dt = modCommon.My_SELECT(myCon, SQL, modCommon.WSREC.DBDir);
 
             if (dt.Rows.Count > 0)
             {
@@ -325,7 +325,7 @@ namespace cspJinryoYsDataConv
                     SQL = " SELECT br_mcode FROM br ";
                     SQL = SQL + " WHERE br_code = '14" + MySqlHelper.EscapeString(Strings.Trim(Yongbup)) + "' ";
 
-                    DataTable dt2 = cspModCommon.modCommon.My_SELECT(myCon, SQL, cspModCommon.modCommon.WSREC.DBDir);
+                    DataTable dt2 = modCommon.My_SELECT(myCon, SQL, modCommon.WSREC.DBDir);
 
                     if (dt2.Rows.Count > 0)
                     {
