@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using Microsoft.VisualBasic;
@@ -105,10 +103,10 @@ namespace cspJinryoYsDataConv
 
             // kSetup11 = "Y" for the unit switches listing and conversion to the MisDir database
             // and the Hanbang tables.
-            Hanbang = Conversions.ToBoolean(Interaction.IIf(Operators.CompareString(Strings.UCase(modCommon.WKSREC[(int)Math.Round(Conversion.Val(BuildingCd))].kSetup11), "Y", false) == 0, true, false));
+            Hanbang = Strings.UCase(modCommon.WKSREC[(int)Math.Round(Conversion.Val(BuildingCd))].kSetup11) == "Y";
 
 
-            string JinryoDir = Conversions.ToString(Operators.ConcatenateObject(Interaction.IIf(Hanbang, modCommon.WSREC.MisDir, modCommon.WSREC.JinryoDir), BuildingCd));
+            string JinryoDir = (Hanbang ? modCommon.WSREC.MisDir : modCommon.WSREC.JinryoDir) + BuildingCd;
             ListedJinryoDir = JinryoDir;
             string TableSQL = "";
 
@@ -124,7 +122,7 @@ namespace cspJinryoYsDataConv
                 string tableJin = "";
                 string Ymd1 = "";
                 string Ymd2 = "";
-                if (Operators.CompareString(Strings.Format(SDate, "yyyyMM"), Strings.Format(Xdate, "yyyyMM"), false) == 0)
+                if (Strings.Format(SDate, "yyyyMM") == Strings.Format(Xdate, "yyyyMM"))
                 {
                     Ymd1 = Strings.Format(SDate, "yyyyMMdd");
                 }
@@ -133,7 +131,7 @@ namespace cspJinryoYsDataConv
                     Ymd1 = Strings.Format(SDate, "yyyyMM") + "01";
                 }
 
-                if (Operators.CompareString(Strings.Format(SDate, "yyyyMM"), Strings.Format(EDate, "yyyyMM"), false) == 0)
+                if (Strings.Format(SDate, "yyyyMM") == Strings.Format(EDate, "yyyyMM"))
                 {
                     Ymd2 = Strings.Format(EDate, "yyyyMMdd");
                 }
@@ -148,7 +146,7 @@ namespace cspJinryoYsDataConv
                 bool TransAccount = false;
                 if (modCommon.TableExist(ref myCon, ref EntryTime, ref JinryoDir, ref tableJin, ref TransAccount))
                 {
-                    if (Operators.CompareString(TableSQL, "", false) != 0) TableSQL += "\r\n UNION ALL ";
+                    if (TableSQL != "") TableSQL += "\r\n UNION ALL ";
                     TableSQL = TableSQL + "\r\n SELECT jy_auto, jy_ymd, jy_chart, jy_yuhyung, jy_weibgu, jy_jinchal, jy_yscode, jy_gu, jy_ilto, jy_chongto, jy_yongbup FROM " + tableJin;
                     TableSQL += "\r\n WHERE jy_ymd >= '" + Ymd1 + "' AND jy_ymd <= '" + Ymd2 + "' ";
                     // The select lists only rows missing either code. Rows with Gu 'M', rows with
@@ -184,7 +182,7 @@ namespace cspJinryoYsDataConv
                     JyRec.ysCode = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jy_yscode"], ""))); // 약품코드
                     JyRec.Gu = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jy_gu"], "")));
                     JyRec.ilto = Convert.ToDouble(Conversions.ToDecimal(dr["jy_ilto"]));
-                    JyRec.Chongto = Conversion.Val(RuntimeHelpers.GetObjectValue(dr["jy_chongto"]));
+                    JyRec.Chongto = Conversion.Val(dr["jy_chongto"]);
                     JyRec.Yongbup = Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jy_yongbup"], "")));
 
 
@@ -195,7 +193,7 @@ namespace cspJinryoYsDataConv
                     sp.Cells[j, sp.Columns["차트번호"].Index].Value = JyRec.Chart;
                     sp.Cells[j, sp.Columns["유형"].Index].Value = modCommon.CodeMyungSeek("유형", JyRec.Yuhyung);
                     sp.Cells[j, sp.Columns["진료실"].Index].Value = JyRec.Jinchal;
-                    sp.Cells[j, sp.Columns["외/입"].Index].Value = RuntimeHelpers.GetObjectValue(Interaction.IIf(Operators.CompareString(JyRec.Weibgu, "1", false) == 0, "입원", "외래"));
+                    sp.Cells[j, sp.Columns["외/입"].Index].Value = JyRec.Weibgu == "1" ? "입원" : "외래";
                     sp.Cells[j, sp.Columns["약수가코드"].Index].Value = JyRec.ysCode;
                     sp.Cells[j, sp.Columns["일투"].Index].Value = JyRec.ilto;
                     sp.Cells[j, sp.Columns["총투"].Index].Value = JyRec.Chongto;
@@ -248,7 +246,7 @@ namespace cspJinryoYsDataConv
                         // The row is written only when both the H code and the M code came back
                         // non-blank. A drug missing from the master, or an hmcode shorter than
                         // three characters, leaves the row untouched.
-                        if (!(Operators.CompareString(Strings.Trim(YsJk.HCode), "", false) == 0 | Operators.CompareString(Strings.Trim(YsJk.MCode), "", false) == 0))
+                        if (!(Strings.Trim(YsJk.HCode) == "" | Strings.Trim(YsJk.MCode) == ""))
                         {
                             // The update goes to the monthly table named from the first six
                             // characters of the treatment date, the same jyYYYYMM table the row
@@ -295,7 +293,7 @@ namespace cspJinryoYsDataConv
 
             // The table pair depends on Hanbang, which is set only by JinryoDataSelect. Converting
             // before any listing uses the default value false.
-            SQL = Conversions.ToString(Operators.ConcatenateObject(" SELECT ys_hmcode, jk_bodanga, jk_ildanga, jk_jbdanga, jk_ildanga FROM ", Interaction.IIf(Hanbang, "hys, hjk", "ys, jk")));
+            SQL = " SELECT ys_hmcode, jk_bodanga, jk_ildanga, jk_jbdanga, jk_ildanga FROM " + (Hanbang ? "hys, hjk" : "ys, jk");
             SQL += " WHERE ys_code = jk_code ";
             SQL = SQL + " AND ys_code = '" + MySqlHelper.EscapeString(ysCode) + "' ";
             SQL = SQL + " AND jk_ymd <= '" + MySqlHelper.EscapeString(Ymd) + "' ";
@@ -320,7 +318,7 @@ namespace cspJinryoYsDataConv
                 // Only for the non-Hanbang tables, H code "04", an M code not starting with "3",
                 // and a usage code present: the M code is then replaced by br_mcode of the br row
                 // keyed "14" + usage code. A blank br_mcode keeps the code taken from hmcode.
-                if (!Hanbang & Operators.CompareString(Strings.Trim(ysjk.HCode), "04", false) == 0 & !(Operators.CompareString(Strings.Left(ysjk.MCode, 1), "3", false) == 0) & !(Operators.CompareString(Strings.Trim(Yongbup), "", false) == 0))
+                if (!Hanbang & Strings.Trim(ysjk.HCode) == "04" & Strings.Left(ysjk.MCode, 1) != "3" & Strings.Trim(Yongbup) != "")
                 {
                     SQL = " SELECT br_mcode FROM br ";
                     SQL = SQL + " WHERE br_code = '14" + MySqlHelper.EscapeString(Strings.Trim(Yongbup)) + "' ";
@@ -329,7 +327,7 @@ namespace cspJinryoYsDataConv
 
                     if (dt2.Rows.Count > 0)
                     {
-                        if (Operators.CompareString(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt2.Rows[0]["br_mcode"], ""))), "", false) != 0) ysjk.MCode = Conversions.ToString(Operators.ConcatenateObject(dt2.Rows[0]["br_mcode"], ""));
+                        if (Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt2.Rows[0]["br_mcode"], ""))) != "") ysjk.MCode = Conversions.ToString(Operators.ConcatenateObject(dt2.Rows[0]["br_mcode"], ""));
                     }
 
                     dt2 = null;
@@ -345,27 +343,27 @@ namespace cspJinryoYsDataConv
                 if (Versioned.IsNumeric(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_bodanga"], ""))))) ysjk.Danga = Convert.ToDouble(Conversions.ToDecimal(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_bodanga"], "")))));
 
                 // 외용
-                if (Operators.CompareString(Strings.Trim(Yuhyung), "06", false) == 0)
+                if (Strings.Trim(Yuhyung) == "06")
                 {
                     ysjk.Danga = 0;
                     if (Versioned.IsNumeric(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_ildanga"], ""))))) ysjk.Danga = Convert.ToDouble(Conversions.ToDecimal(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_ildanga"], "")))));
                 }
 
                 // 방사성
-                if (Operators.CompareString(Strings.Trim(Yuhyung), "07", false) == 0)
+                if (Strings.Trim(Yuhyung) == "07")
                 {
                     ysjk.Danga = 0;
                     if (Versioned.IsNumeric(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_jbdanga"], ""))))) ysjk.Danga = Convert.ToDouble(Conversions.ToDecimal(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_jbdanga"], "")))));
                 }
 
-                if (Operators.CompareString(Strings.Trim(Gu), "2", false) == 0)
+                if (Strings.Trim(Gu) == "2")
                 {
                     ysjk.Danga = 0;
                     if (Versioned.IsNumeric(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_ildanga"], ""))))) ysjk.Danga = Convert.ToDouble(Conversions.ToDecimal(Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dr["jk_ildanga"], "")))));
                 }
                 else
                 {
-                    if (Operators.CompareString(Strings.Trim(Gu), "8", false) == 0 | Operators.CompareString(Strings.Trim(Gu), "9", false) == 0)
+                    if (Strings.Trim(Gu) == "8" | Strings.Trim(Gu) == "9")
                     {
                         ysjk.Danga = 0;
                     }
@@ -399,11 +397,11 @@ namespace cspJinryoYsDataConv
                 string Data = Strings.Trim(Conversions.ToString(sp.ColumnHeader.Cells[0, e.Column].Tag));
                 // The header Tag toggles between "" and "1". Clicking from "" ticks every row, and
                 // clicking from "1" clears them.
-                sp.ColumnHeader.Cells[0, e.Column].Tag = RuntimeHelpers.GetObjectValue(Interaction.IIf(Operators.CompareString(Data, "1", false) == 0, "", "1"));
+                sp.ColumnHeader.Cells[0, e.Column].Tag = Data == "1" ? "" : "1";
 
 
                 bool Flag;
-                if (Operators.CompareString(Data, "", false) == 0) Flag = true; else Flag = false;
+                if (Data == "") Flag = true; else Flag = false;
                 for (int i = 0; i <= sp.RowCount - 1; i++)
                 {
                     sp.Cells[i, 0].Value = Flag;
