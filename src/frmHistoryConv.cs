@@ -95,8 +95,7 @@ namespace cspJinryoYsDataConv
             if (Conversion.Val(BuildingCd) < 1 | Conversion.Val(BuildingCd) > 4) return;
 
             DateTime Xdate = Conversions.ToDate(dtiSymd.Value.ToShortDateString());
-            DateTime SDate;
-            SDate = Xdate;
+            DateTime SDate = Xdate;
             DateTime EDate = Conversions.ToDate(dtiEymd.Value.ToShortDateString());
 
             if (DateTime.Compare(Xdate, EDate) > 0) { modCommon.Msg("검색시간을 확인해주세요.", MessageBoxButtons.OK, 1); return; }
@@ -202,13 +201,7 @@ namespace cspJinryoYsDataConv
 
                     j += 1;
                 }
-
-                sp = null;
             }
-
-            dt = null;
-
-
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
@@ -275,14 +268,12 @@ namespace cspJinryoYsDataConv
                 // taken before the loop, so it is never zero inside it.
                 Bar.Text = Conversions.ToString(Bar.Value) + "%";
             }
-            sp = null;
 
             modCommon.Msg("변환이 완료되었습니다.", MessageBoxButtons.OK, 1);
 
             // The list is queried again after the update. Rows that now have both codes fall out
             // of the select filter, so what stays listed is what could not be converted.
             JinryoDataSelect();
-
         }
 
         private ysjkRecord YsRead(string ysCode, string Ymd, string Yuhyung, string Gu, double ilto, int Chongto, string Yongbup)
@@ -329,8 +320,6 @@ namespace cspJinryoYsDataConv
                     {
                         if (Strings.Trim(Conversions.ToString(Operators.ConcatenateObject(dt2.Rows[0]["br_mcode"], ""))) != "") ysjk.MCode = Conversions.ToString(Operators.ConcatenateObject(dt2.Rows[0]["br_mcode"], ""));
                     }
-
-                    dt2 = null;
                 }
 
 
@@ -374,10 +363,8 @@ namespace cspJinryoYsDataConv
                 // Amount = unit price × daily dose × total days, with the days already rounded by
                 // the caller. For example 120 × 1.5 × 3 = 540.
                 ysjk.Kumak = ysjk.Danga * ilto * Chongto;
-
             }
 
-            dt = null;
 
             return ysjk;
         }
@@ -407,10 +394,6 @@ namespace cspJinryoYsDataConv
                     sp.Cells[i, 0].Value = Flag;
                 }
             }
-
-            sp = null;
-
-
         }
     }
 }
