@@ -54,7 +54,7 @@ namespace cspModCommon
                     UserID = set["User"],
                     Password = set["Password"],
                     Database = WSREC.DBDir,
-                    SslMode = MySqlSslMode.None,
+                    SslMode = MySqlSslMode.Disabled,
                     CharacterSet = "utf8mb4"
                 };
                 myCon?.Close();
