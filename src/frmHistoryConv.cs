@@ -365,7 +365,6 @@ namespace cspJinryoYsDataConv
                 ysjk.Kumak = ysjk.Danga * ilto * Chongto;
             }
 
-
             return ysjk;
         }
 
